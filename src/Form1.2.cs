@@ -38,6 +38,7 @@ namespace GifCreator
                 y1 = Math.Min(y1, s.Bounds.Y);
                 x2 = Math.Max(x2, s.Bounds.X + s.Bounds.Width);
                 y2 = Math.Max(y2, s.Bounds.Y + s.Bounds.Height);
+                m_ScreenBounds[s.DeviceName] = s.Bounds;
             }
 
             this.WindowState = FormWindowState.Normal;
@@ -527,7 +528,8 @@ namespace GifCreator
 
         private void myButton_SelectAreaNext_Click(object sender, EventArgs e)
         {
-
+            m_SelectedRectangle = rectDetails1.Rectangle;
+            SelectTab(3);
         }
 
         private void myButton_captureRateNext_Click(object sender, EventArgs e)
@@ -715,6 +717,7 @@ namespace GifCreator
             {
                 return;
             }
+            m_frameDelay = x;
             if (timer1.Enabled)
             {
                 button_pause_Click(null, null);
@@ -929,11 +932,11 @@ namespace GifCreator
                 var url = (string)e.Result;
                 if (url.StartsWith("http:"))
                 {
-                    Process.Start(url);
                     textBox_link.Text = url;
                     panel_url.Visible = true;
                     panel_upload.Enabled = myButton_upload.Enabled = false;
                     myButton_UploadNext.Enabled = true;
+                    Process.Start(url);
                 }
             }
             catch { }
