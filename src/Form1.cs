@@ -614,9 +614,9 @@ namespace GifCreator
             do
             {
                 string sAppend = (append < 0 ? "" : append.ToString());
-                // ".gif" is added only when the user has not typed it already. The check ignores
-                // case.
-                m_outputFileName = Path.Combine(textBox_OutputPath.Text, textBox_OutputName.Text + sAppend + (textBox_OutputName.Text.ToLower().EndsWith(".gif") ? "" : ".gif"));
+                // The number goes before ".gif", which is added once, whether or not the user typed
+                // it. The check ignores case.
+                m_outputFileName = Path.Combine(textBox_OutputPath.Text, (textBox_OutputName.Text.ToLower().EndsWith(".gif") ? textBox_OutputName.Text.Remove(textBox_OutputName.Text.Length - 4) : textBox_OutputName.Text) + sAppend + ".gif");
                 append++;
             } while (File.Exists(m_outputFileName));
 
