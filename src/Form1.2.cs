@@ -968,8 +968,16 @@ namespace GifCreator
                 }
             }
 
-            // A null client gives a null response, which is reported as a connection failure.
-            var webserviceResponse = m_webServiceClient?.CheckConnection();
+            // A null client, or a server that cannot be reached, gives a null response, which is
+            // reported as a connection failure.
+            string webserviceResponse = null;
+            try
+            {
+                webserviceResponse = m_webServiceClient?.CheckConnection();
+            }
+            catch (CommunicationException)
+            {
+            }
             if (string.IsNullOrWhiteSpace(webserviceResponse) || !webserviceResponse.StartsWith("OK"))
             {
                 using (MyMessageBox messageBox = new MyMessageBox(this, "Upload Error",

@@ -73,9 +73,13 @@ namespace GifCreator.Tests
         /// Runs act on the next window of type T that opens (a modal dialog), from inside its
         /// own message loop.
         /// </summary>
+        private static Timer s_watcher;
+
         public static void OnDialog<T>(Action<T> act, Func<T, bool> match = null) where T : Form
         {
-            var timer = new Timer { Interval = 250 };
+            // A dialog that never came does not leave its watcher to a later test.
+            s_watcher?.Dispose();
+            var timer = s_watcher = new Timer { Interval = 250 };
             T seen = null;
             timer.Tick += (s, e) =>
             {
