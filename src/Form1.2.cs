@@ -206,7 +206,8 @@ namespace GifCreator
                 return;
             }
 
-            SelectScreenArea();
+            // Saves the form's look first, as Select Area does, so that Restore gives it back.
+            button_SelectArea_Click(sender, e);
             if (m_MoveWindow == null)
             {
                 m_MoveWindow = new MoveWindow();
