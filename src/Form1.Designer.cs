@@ -67,6 +67,7 @@ namespace GifCreator
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
             this.myButton_SelectImagesBack = new System.Windows.Forms.Button();
             this.myButton_SelectImagesNext = new System.Windows.Forms.Button();
+            this.containerControl_AddText = new System.Windows.Forms.ContainerControl();
             this.panel_imageContainer = new System.Windows.Forms.Panel();
             this.panel_image = new GifCreator.PanelImageAndText();
             this.label_imageName = new System.Windows.Forms.Label();
@@ -150,6 +151,7 @@ namespace GifCreator
             this.tabPage_Done.SuspendLayout();
             this.flowLayoutPanel2.SuspendLayout();
             this.flowLayoutPanel1.SuspendLayout();
+            this.containerControl_AddText.SuspendLayout();
             this.panel_imageContainer.SuspendLayout();
             this.panel_Color1.SuspendLayout();
             this.panel_Color2.SuspendLayout();
@@ -162,8 +164,8 @@ namespace GifCreator
             this.panel_url.SuspendLayout();
             this.panel2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.trackBar_seconds)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.trackBar1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trackBar_MB)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBar1)).BeginInit();
             this.SuspendLayout();
             // 
             // tabControl_Main
@@ -284,31 +286,7 @@ namespace GifCreator
             // 
             // tabPage_AddText
             // 
-            this.tabPage_AddText.Controls.Add(this.panel_imageContainer);
-            this.tabPage_AddText.Controls.Add(this.label_imageName);
-            this.tabPage_AddText.Controls.Add(this.trackBar1);
-            this.tabPage_AddText.Controls.Add(this.label_Text);
-            this.tabPage_AddText.Controls.Add(this.textBox_Text);
-            this.tabPage_AddText.Controls.Add(this.label_X);
-            this.tabPage_AddText.Controls.Add(this.textBox_X);
-            this.tabPage_AddText.Controls.Add(this.label_Y);
-            this.tabPage_AddText.Controls.Add(this.textBox_Y);
-            this.tabPage_AddText.Controls.Add(this.label_MouseX);
-            this.tabPage_AddText.Controls.Add(this.label_MouseY);
-            this.tabPage_AddText.Controls.Add(this.button_Font);
-            this.tabPage_AddText.Controls.Add(this.button_Color);
-            this.tabPage_AddText.Controls.Add(this.myButton_fontBigger);
-            this.tabPage_AddText.Controls.Add(this.myButton_fontSmaller);
-            this.tabPage_AddText.Controls.Add(this.panel_Color1);
-            this.tabPage_AddText.Controls.Add(this.panel_Color2);
-            this.tabPage_AddText.Controls.Add(this.panel_Color3);
-            this.tabPage_AddText.Controls.Add(this.panel_Color4);
-            this.tabPage_AddText.Controls.Add(this.panel_Color5);
-            this.tabPage_AddText.Controls.Add(this.panel_Color6);
-            this.tabPage_AddText.Controls.Add(this.button_ApplyAllThatFollow);
-            this.tabPage_AddText.Controls.Add(this.myButton_AddTextBack);
-            this.tabPage_AddText.Controls.Add(this.myButton_AddTextSkip);
-            this.tabPage_AddText.Controls.Add(this.myButton_AddTextNext);
+            this.tabPage_AddText.Controls.Add(this.containerControl_AddText);
             this.tabPage_AddText.Location = new System.Drawing.Point(4, 22);
             this.tabPage_AddText.Name = "tabPage_AddText";
             this.tabPage_AddText.Size = new System.Drawing.Size(776, 495);
@@ -608,7 +586,7 @@ namespace GifCreator
             // 
             // flowLayoutPanel2
             // 
-            this.flowLayoutPanel2.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
+            this.flowLayoutPanel2.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.flowLayoutPanel2.AutoScroll = true;
             this.flowLayoutPanel2.Location = new System.Drawing.Point(10, 10);
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";
@@ -688,6 +666,38 @@ namespace GifCreator
             this.myButton_SelectImagesNext.Size = new System.Drawing.Size(100, 30);
             this.myButton_SelectImagesNext.Text = "Next >";
             this.myButton_SelectImagesNext.Click += new System.EventHandler(this.myButton_SelectImagesNext_Click);
+            // 
+            // containerControl_AddText
+            // 
+            this.containerControl_AddText.Controls.Add(this.panel_imageContainer);
+            this.containerControl_AddText.Controls.Add(this.label_imageName);
+            this.containerControl_AddText.Controls.Add(this.trackBar1);
+            this.containerControl_AddText.Controls.Add(this.label_Text);
+            this.containerControl_AddText.Controls.Add(this.textBox_Text);
+            this.containerControl_AddText.Controls.Add(this.label_X);
+            this.containerControl_AddText.Controls.Add(this.textBox_X);
+            this.containerControl_AddText.Controls.Add(this.label_Y);
+            this.containerControl_AddText.Controls.Add(this.textBox_Y);
+            this.containerControl_AddText.Controls.Add(this.label_MouseX);
+            this.containerControl_AddText.Controls.Add(this.label_MouseY);
+            this.containerControl_AddText.Controls.Add(this.button_Font);
+            this.containerControl_AddText.Controls.Add(this.button_Color);
+            this.containerControl_AddText.Controls.Add(this.myButton_fontBigger);
+            this.containerControl_AddText.Controls.Add(this.myButton_fontSmaller);
+            this.containerControl_AddText.Controls.Add(this.panel_Color1);
+            this.containerControl_AddText.Controls.Add(this.panel_Color2);
+            this.containerControl_AddText.Controls.Add(this.panel_Color3);
+            this.containerControl_AddText.Controls.Add(this.panel_Color4);
+            this.containerControl_AddText.Controls.Add(this.panel_Color5);
+            this.containerControl_AddText.Controls.Add(this.panel_Color6);
+            this.containerControl_AddText.Controls.Add(this.button_ApplyAllThatFollow);
+            this.containerControl_AddText.Controls.Add(this.myButton_AddTextBack);
+            this.containerControl_AddText.Controls.Add(this.myButton_AddTextSkip);
+            this.containerControl_AddText.Controls.Add(this.myButton_AddTextNext);
+            this.containerControl_AddText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.containerControl_AddText.Location = new System.Drawing.Point(0, 0);
+            this.containerControl_AddText.Name = "containerControl_AddText";
+            this.containerControl_AddText.Size = new System.Drawing.Size(776, 495);
             // 
             // panel_imageContainer
             // 
@@ -1249,7 +1259,6 @@ namespace GifCreator
             this.tabPage_ReviewCapture.PerformLayout();
             this.tabPage_SelectImages.ResumeLayout(false);
             this.tabPage_AddText.ResumeLayout(false);
-            this.tabPage_AddText.PerformLayout();
             this.tabPage_Preview.ResumeLayout(false);
             this.tabPage_Preview.PerformLayout();
             this.tabPage_Create.ResumeLayout(false);
@@ -1259,6 +1268,8 @@ namespace GifCreator
             this.tabPage_Done.PerformLayout();
             this.flowLayoutPanel2.ResumeLayout(false);
             this.flowLayoutPanel1.ResumeLayout(false);
+            this.containerControl_AddText.ResumeLayout(false);
+            this.containerControl_AddText.PerformLayout();
             this.panel_imageContainer.ResumeLayout(false);
             this.panel_Color1.ResumeLayout(false);
             this.panel_Color2.ResumeLayout(false);
@@ -1273,8 +1284,8 @@ namespace GifCreator
             this.panel_url.PerformLayout();
             this.panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.trackBar_seconds)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.trackBar1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.trackBar_MB)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBar1)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -1332,6 +1343,7 @@ namespace GifCreator
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
         private System.Windows.Forms.Button myButton_SelectImagesBack;
         private System.Windows.Forms.Button myButton_SelectImagesNext;
+        private System.Windows.Forms.ContainerControl containerControl_AddText;
         private System.Windows.Forms.Panel panel_imageContainer;
         private GifCreator.PanelImageAndText panel_image;
         private System.Windows.Forms.Label label_imageName;

@@ -16,6 +16,8 @@ namespace GifCreator.Tests
     {
         public static Form1 Start()
         {
+            // A new process starts with no frame size yet.
+            FrameData.ImageSize = System.Drawing.Size.Empty;
             var form = new Form1();
             form.Show();
             Pump(200);
