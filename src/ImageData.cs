@@ -88,9 +88,10 @@ namespace GifCreator
             m_labelError.Name = "m_labelError";
             m_labelError.Size = new Size(120, 28);
 
-            m_buttonRemove.Location = new Point(105, 5);
+            m_buttonRemove.FlatStyle = FlatStyle.Flat;
+            m_buttonRemove.Location = new Point(103, 5);
             m_buttonRemove.Name = "m_buttonRemove";
-            m_buttonRemove.Size = new Size(20, 20);
+            m_buttonRemove.Size = new Size(22, 22);
             m_buttonRemove.Text = "X";
             m_buttonRemove.Click += new EventHandler(m_buttonRemove_Click);
 
