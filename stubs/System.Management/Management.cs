@@ -23,8 +23,8 @@ namespace System.Management
             {
                 throw new InvalidOperationException("Not found: " + m_className);
             }
-            // The id is built from the CPU's signature as /proc/cpuinfo gives it.
-            string[] keys = { "vendor_id", "cpu family", "model", "stepping" };
+            // The id is built from the CPU's signature as /proc/cpuinfo gives it (x86 or ARM).
+            string[] keys = { "vendor_id", "cpu family", "model", "stepping", "CPU implementer", "CPU architecture", "CPU variant", "CPU part", "CPU revision" };
             var cpu = File.ReadLines("/proc/cpuinfo").TakeWhile(l => l.Trim().Length > 0)
                 .Select(l => l.Split(new[] { ':' }, 2)).Where(p => p.Length == 2 && keys.Contains(p[0].Trim()))
                 .Select(p => p[1].Trim());
