@@ -107,6 +107,9 @@ namespace UploadService
 
         private string Call(string operation, Func<string, string> arg)
         {
+            // UploadFile and UploadFileEnd take only a file that was started and not yet ended.
+            string file = arg("hexVal") ?? "";
+            bool open = m_files.ContainsKey(file) && !Finished.ContainsKey(file);
             switch (operation)
             {
                 case "CheckConnection":
@@ -116,20 +119,20 @@ namespace UploadService
                     m_files[id] = new MemoryStream();
                     return "OK," + arg("userId") + "," + id;
                 case "UploadFile":
-                    if (!m_files.ContainsKey(arg("hexVal") ?? "") || Finished.ContainsKey(arg("hexVal")))
+                    if (!open)
                     {
                         return "ERROR,unknown file";
                     }
                     byte[] chunk = Convert.FromBase64String(arg("f") ?? "");
-                    m_files[arg("hexVal")].Write(chunk, 0, chunk.Length);
+                    m_files[file].Write(chunk, 0, chunk.Length);
                     return "OK";
                 case "UploadFileEnd":
-                    if (!m_files.ContainsKey(arg("hexVal") ?? "") || Finished.ContainsKey(arg("hexVal")))
+                    if (!open)
                     {
                         return "ERROR,unknown file";
                     }
-                    Finished[arg("hexVal")] = Tuple.Create(arg("tags"), arg("share") == "true");
-                    return m_prefix + "files/" + arg("hexVal");
+                    Finished[file] = Tuple.Create(arg("tags"), arg("share") == "true");
+                    return m_prefix + "files/" + file;
                 default:
                     return "ERROR,unknown operation";
             }
