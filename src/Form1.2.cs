@@ -306,7 +306,7 @@ namespace GifCreator
 
             // Otherwise place the move window in the screen corner and the rectangle beside it, with the same Y position
             m_MoveWindow.Location = m_ScreenBounds[screenName].Location;
-            rectDetails1.Rectangle = new Rectangle(new Point(m_ScreenBounds[screenName].X + m_MoveWindow.Height + 10, m_ScreenBounds[screenName].Y), rectDetails1.Rectangle.Size);
+            rectDetails1.Rectangle = new Rectangle(new Point(m_ScreenBounds[screenName].X + m_MoveWindow.Width + 10, m_ScreenBounds[screenName].Y), rectDetails1.Rectangle.Size);
             panel2.Location = m_anchor = this.PointToClient(rectDetails1.Rectangle.Location);
             panel2.Size = rectDetails1.Rectangle.Size;
         }
@@ -529,6 +529,10 @@ namespace GifCreator
 
         private void myButton_SelectAreaNext_Click(object sender, EventArgs e)
         {
+            if (rectDetails1.Rectangle.Width == 0 || rectDetails1.Rectangle.Height == 0)
+            {
+                return;
+            }
             m_SelectedRectangle = rectDetails1.Rectangle;
             SelectTab(3);
         }

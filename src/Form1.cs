@@ -386,9 +386,12 @@ namespace GifCreator
         private void UpdateFrameDataFromForm(FrameData fd)
         {
             fd.Text = textBox_Text.Text;
-            // Int32.Parse throws if either coordinate box is empty or not a number. The X/Y
-            // TextChanged handlers use TryParse first, but the other callers do not check.
-            fd.TextLocation = new Point(Int32.Parse(textBox_X.Text), Int32.Parse(textBox_Y.Text));
+            // The frame keeps its text location while either coordinate box is empty or not a number.
+            int x, y;
+            if (Int32.TryParse(textBox_X.Text, out x) && Int32.TryParse(textBox_Y.Text, out y))
+            {
+                fd.TextLocation = new Point(x, y);
+            }
             fd.Color = colorDialog1.Color;
             fd.Font = fontDialog1.Font;
         }
@@ -461,9 +464,12 @@ namespace GifCreator
         private void myButton_fontSize_Click(object sender, EventArgs e)
         {
             // Buttons whose name contains "big" grow the font by one point, and all others shrink
-            // it by one. Nothing stops the size from reaching zero or going below it.
+            // it by one. A size that would reach zero or go below it leaves the font as it is.
             float i = ((sender as Control).Name.ToLower().Contains("big") ? 1.0f : -1.0f);
-            fontDialog1.Font = new Font(fontDialog1.Font.FontFamily, fontDialog1.Font.Size + i, fontDialog1.Font.Style);
+            if (fontDialog1.Font.Size + i > 0)
+            {
+                fontDialog1.Font = new Font(fontDialog1.Font.FontFamily, fontDialog1.Font.Size + i, fontDialog1.Font.Style);
+            }
             UpdateCurrentFrameDataFromFormAndUpdateDisplay();
             if (!textBox_Text.Focused)
             {
@@ -728,7 +734,9 @@ namespace GifCreator
 
         private string CreatePngFromFrameData(FrameData fd, int index)
         {
-            using (Bitmap bmp = new Bitmap(fd.FilePath))
+            // Text is drawn on a 32-bit copy, as GDI+ cannot draw on an indexed (GIF or 8-bit PNG) picture.
+            using (Bitmap source = new Bitmap(fd.FilePath))
+            using (Bitmap bmp = new Bitmap(source))
             {
                 using (Graphics g = Graphics.FromImage(bmp))
                 {

@@ -92,6 +92,9 @@ namespace GifCreator.Tests
                 Mouse(form, "OnMouseUp", 101, 150);
                 Assert.True(Tabs(form).Visible);
                 Assert.Equal(Rectangle.Empty, Ui.Get<RectDetails>(form, "rectDetails1").Rectangle);
+                // With no area, Next stays on this page.
+                Ui.Click(form, "myButton_SelectAreaNext");
+                Assert.Equal(2, Tabs(form).SelectedIndex);
 
                 Ui.Click(form, "myButton_SelectArea");
                 Mouse(form, "OnMouseDown", 100, 100);
@@ -148,7 +151,8 @@ namespace GifCreator.Tests
                 Assert.Equal(new Point(300, 130), place(new Rectangle(300, 20, 100, 100)));
                 cancel();
                 Assert.Equal(Point.Empty, place(new Rectangle(300, 20, 100, 760)));
-                Assert.Equal(new Point(74, 0), details.Rectangle.Location);
+                // Beside the 200 pixel wide move window.
+                Assert.Equal(new Point(210, 0), details.Rectangle.Location);
                 cancel();
                 Assert.Equal(Point.Empty, place(new Rectangle(5000, 5000, 100, 100)));
                 Assert.Equal(new Point(0, 74), details.Rectangle.Location);

@@ -30,19 +30,19 @@ namespace GifCreator.Tests
                 {
                     g.Clear(color);
                 }
-                bmp.Save(path, ImageFormat.Png);
+                bmp.Save(path, path.EndsWith(".gif") ? ImageFormat.Gif : ImageFormat.Png);
             }
         }
 
         /// <summary>
-        /// Three 120x90 pictures of different colours in a new folder.
+        /// Three 120x90 pictures of different colours in a new folder, the last a GIF, so with a palette.
         /// </summary>
         public static string Pictures()
         {
             string dir = NewFolder();
             Picture(Path.Combine(dir, "f1.png"), new Size(120, 90), Color.Blue);
             Picture(Path.Combine(dir, "f2.png"), new Size(120, 90), Color.Green);
-            Picture(Path.Combine(dir, "f3.png"), new Size(120, 90), Color.Navy);
+            Picture(Path.Combine(dir, "f3.gif"), new Size(120, 90), Color.Navy);
             return dir;
         }
 
@@ -67,7 +67,7 @@ namespace GifCreator.Tests
         {
             Ui.Get<RadioButton>(form, "radioButton_FromImages").Checked = true;
             Ui.Click(form, "myButton_WelcomeNext");
-            AddImages(form, Pictures(), "f1.png", "f2.png", "f3.png");
+            AddImages(form, Pictures(), "f1.png", "f2.png", "f3.gif");
             Ui.Click(form, "myButton_SelectImagesNext");
             // The user clicks into the text box first.
             Ui.Get<TextBox>(form, "textBox_Text").Focus();

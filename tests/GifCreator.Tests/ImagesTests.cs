@@ -53,6 +53,8 @@ namespace GifCreator.Tests
                 var frames = Frames(form);
                 Assert.Equal(3, frames.Count);
 
+                // An emptied X box leaves the text where it is.
+                Ui.Get<TextBox>(form, "textBox_X").Text = "";
                 Ui.Get<TextBox>(form, "textBox_Text").Text = "Hello";
                 Assert.All(frames, f => Assert.Equal("Hello", f.Text));
                 Assert.Equal("Hello", Ui.Get<PanelImageAndText>(form, "panel_image").Text);
@@ -80,6 +82,13 @@ namespace GifCreator.Tests
                     Assert.Equal(Ui.Get<FontDialog>(form, "fontDialog1").Font, f.Font);
                     Assert.NotEqual(18f, f.Font.Size);
                 }
+                // The smaller button leaves a one point font as it is.
+                var dialog = Ui.Get<FontDialog>(form, "fontDialog1");
+                // Mono's FontDialog may first snap 1 to 10, as it does 19 to 6.
+                dialog.Font = dialog.Font = new Font(dialog.Font.FontFamily, 1f);
+                Assert.Equal(1f, dialog.Font.Size);
+                Ui.Click(form, "myButton_fontSmaller");
+                Assert.Equal(1f, frames[2].Font.Size);
 
                 Ui.Click(form, "myButton_AddTextSkip");
                 Assert.Equal(9, Ui.Get<TabControl>(form, "tabControl_Main").SelectedIndex);
