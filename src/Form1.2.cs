@@ -109,11 +109,11 @@ namespace GifCreator
 
         private void Form1_MouseUp(object sender, MouseEventArgs e)
         {
+            if (!m_mouseDown)
+                return;
+
             try
             {
-                if (!m_mouseDown)
-                    return;
-
                 if (panel2.Size.Width == 0 || panel2.Size.Height == 0)
                     return;
 
@@ -130,7 +130,7 @@ namespace GifCreator
                 m_RectLiveDetails?.Hide();
                 // Minimised so the overlay is not part of the capture.
                 this.WindowState = FormWindowState.Minimized;
-                CaptureWindow captureWindow = new CaptureWindow(textBox_TargetFolder.Text, uint.Parse(textBox_MB.Text), m_frameDelay, m_SelectedRectangle);
+                CaptureWindow captureWindow = new CaptureWindow(textBox_TargetFolder.Text, (uint)m_MBLastValue, m_frameDelay, m_SelectedRectangle);
                 if (captureWindow.ShowDialog() == DialogResult.OK)
                 {
                     flowLayoutPanel2.SuspendLayout();
@@ -635,7 +635,7 @@ namespace GifCreator
         private void myButton_StartCaptureReadyForCapture_Click(object sender, EventArgs e)
         {
             this.WindowState = FormWindowState.Minimized;
-            CaptureWindow captureWindow = new CaptureWindow(textBox_TargetFolder.Text, uint.Parse(textBox_MB.Text), m_frameDelay, m_SelectedRectangle);
+            CaptureWindow captureWindow = new CaptureWindow(textBox_TargetFolder.Text, (uint)m_MBLastValue, m_frameDelay, m_SelectedRectangle);
             if (captureWindow.ShowDialog() == DialogResult.OK)
             {
                 flowLayoutPanel2.SuspendLayout();
@@ -661,9 +661,8 @@ namespace GifCreator
                 flowLayoutPanel2.ResumeLayout();
 
                 SelectTab(6);
-
-                this.WindowState = FormWindowState.Normal;
             }
+            this.WindowState = FormWindowState.Normal;
         }
 
         /// <summary>
@@ -927,13 +926,20 @@ namespace GifCreator
 
         private void backgroundWorker2_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // The worker returns without a result when the upload failed or gave up.
+            if (e.Result == null)
+            {
+                using (MyMessageBox messageBox = new MyMessageBox(this, "Upload Error",
+                    "The upload did not finish.", MyMessageBox.ButtonConfiguration.Ok))
+                {
+                    messageBox.ShowDialog(this);
+                }
+            }
             m_progressWindow.Dispose();
             m_progressWindow = null;
 
             try
             {
-                // When the worker returned without a result, url is null. The empty catch then
-                // absorbs the failure, and only the exit choice below is set.
                 var url = (string)e.Result;
                 if (url.StartsWith("http:"))
                 {

@@ -717,17 +717,21 @@ namespace GifCreator
             {
                 // OpenOrCreate does not cut an existing file short. Since the name chosen above
                 // did not exist yet, this normally writes a new file.
-                FileStream fs = new FileStream(m_outputFileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.None);
-                fs.Write(ms.ToArray(), 0, (int)ms.Length);
-                fs.Close();
+                using (FileStream fs = new FileStream(m_outputFileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.None))
+                {
+                    fs.Write(ms.ToArray(), 0, (int)ms.Length);
+                }
             }
             catch (Exception ex)
             {
-                // This message box is shown from the worker thread and not from the UI thread.
-                using (MyMessageBox MMB = new MyMessageBox(this, "Error", "Unable to save file. Reason:" + Environment.NewLine + ex.Message, MyMessageBox.ButtonConfiguration.Ok, null))
+                // The message box is shown on the UI thread, which owns this form.
+                Invoke((MethodInvoker)delegate
                 {
-                    MMB.ShowDialog(this);
-                }
+                    using (MyMessageBox MMB = new MyMessageBox(this, "Error", "Unable to save file. Reason:" + Environment.NewLine + ex.Message, MyMessageBox.ButtonConfiguration.Ok, null))
+                    {
+                        MMB.ShowDialog(this);
+                    }
+                });
             }
             Thread.Sleep(500);
         }
@@ -739,11 +743,12 @@ namespace GifCreator
             using (Bitmap bmp = new Bitmap(source))
             {
                 using (Graphics g = Graphics.FromImage(bmp))
+                using (SolidBrush brush = new SolidBrush(fd.Color))
                 {
                     g.TextRenderingHint = TextRenderingHint.AntiAlias;
                     // Text is drawn into a copy of the source image loaded in memory. The source
                     // file on disk is not changed.
-                    g.DrawString(fd.Text, fd.Font, new SolidBrush(fd.Color), fd.TextLocation);
+                    g.DrawString(fd.Text, fd.Font, brush, fd.TextLocation);
                 }
                 // Files are named by frame index, so their order on disk matches the order of the
                 // frames.

@@ -17,10 +17,12 @@ namespace GifCreator
             set
             {
                 // Disposing the old bitmap releases the file that GDI+ keeps open for a bitmap
-                // loaded from a path.
+                // loaded from a path. It is let go at once, so a picture that fails to load below
+                // leaves no disposed bitmap to paint.
                 if(BackgroundImage != null)
                 {
                     BackgroundImage.Dispose();
+                    BackgroundImage = null;
                 }
                 if(value != null)
                 {
@@ -81,6 +83,7 @@ namespace GifCreator
 
             Font = fd.Font;
 
+            Brush?.Dispose();
             Brush = new SolidBrush(fd.Color);
 
             TextLocation = fd.TextLocation;
@@ -95,6 +98,11 @@ namespace GifCreator
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                BackgroundImage?.Dispose();
+                Brush?.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -96,6 +96,8 @@ namespace GifCreator.Tests
                 Ui.Click(form, "myButton_SelectAreaNext");
                 Assert.Equal(2, Tabs(form).SelectedIndex);
 
+                // The MB box takes a decimal value.
+                Ui.Get<TextBox>(form, "textBox_MB").Text = "1.5";
                 Ui.Click(form, "myButton_SelectArea");
                 Mouse(form, "OnMouseDown", 100, 100);
                 Mouse(form, "OnMouseMove", 40, 160);
@@ -173,6 +175,7 @@ namespace GifCreator.Tests
 
                 Ui.Click(form, "myButton_SelectAreaNext");
                 Assert.Equal(3, Tabs(form).SelectedIndex);
+                Ui.Get<TextBox>(form, "textBox_MB").Text = "2.5";
                 RecordNext(700);
                 Ui.Click(form, "myButton_StartCaptureReadyForCapture");
                 Assert.Equal(6, Tabs(form).SelectedIndex);

@@ -75,6 +75,17 @@ namespace GifCreator.Tests
         }
 
         /// <summary>
+        /// From the welcome page to the create page with the three pictures and no text.
+        /// </summary>
+        public static void ToCreate(Form1 form)
+        {
+            ToAddText(form);
+            Ui.Click(form, "myButton_AddTextSkip");
+            Ui.Click(form, "myButton_Play");
+            Ui.Click(form, "myButton_previewNext");
+        }
+
+        /// <summary>
         /// Writes the GIF on the create page and returns the page the wizard is on then.
         /// </summary>
         public static int Generate(Form1 form, string folder, string name)

@@ -93,6 +93,18 @@ namespace GifCreator.Tests
                 Ui.Click(form, "myButton_AddTextSkip");
                 Assert.Equal(9, Ui.Get<TabControl>(form, "tabControl_Main").SelectedIndex);
                 Assert.All(frames, f => Assert.Equal("", f.Text));
+
+                // A frame whose picture has gone leaves no disposed picture on the panel to paint.
+                slider.Value = 2;
+                Ui.Raise(slider, "OnScroll", EventArgs.Empty);
+                File.Delete(frames[0].FilePath);
+                slider.Value = 1;
+                Assert.ThrowsAny<Exception>(() => Ui.Raise(slider, "OnScroll", EventArgs.Empty));
+                using (var bmp = new Bitmap(10, 10))
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    Ui.Raise(image, "OnPaint", new PaintEventArgs(g, new Rectangle(0, 0, 10, 10)));
+                }
             }
         }
 
@@ -207,15 +219,34 @@ namespace GifCreator.Tests
         }
 
         [Fact]
+        public void CreateReportsAFileItCannotWriteOnTheFormsThread()
+        {
+            using (Form1 form = Ui.Start())
+            {
+                Flow.ToCreate(form);
+                string folder = Flow.NewFolder(), message = null;
+                // A folder stands where the GIF would be written.
+                Directory.CreateDirectory(Path.Combine(folder, "taken.gif"));
+                bool onFormsThread = false;
+                Ui.OnDialog<MyMessageBox>(box =>
+                {
+                    onFormsThread = !box.InvokeRequired;
+                    message = box.Text;
+                    box.Invoke((Action)box.Close);
+                });
+                Assert.Equal(10, Flow.Generate(form, folder, "taken"));
+                Assert.Equal("Error", message);
+                Assert.True(onFormsThread);
+            }
+        }
+
+        [Fact]
         public void CreateIsRefusedWhenTheTrialIsOver()
         {
             var trial = typeof(LicenseProvider).GetProperty("TrialDaysRemaining");
             using (Form1 form = Ui.Start())
             {
-                Flow.ToAddText(form);
-                Ui.Click(form, "myButton_AddTextSkip");
-                Ui.Click(form, "myButton_Play");
-                Ui.Click(form, "myButton_previewNext");
+                Flow.ToCreate(form);
                 string folder = Flow.NewFolder(), message = null;
                 bool licence = false;
                 Ui.OnDialog<Form>(box =>
