@@ -17,7 +17,7 @@ namespace GifCreator
 {
     public partial class Form1 : Form
     {
-        #region Constructor
+        #region Screen area selection
 
         /// <summary>
         /// Stretches the form over the union of all monitors as a translucent white overlay and
@@ -355,7 +355,7 @@ namespace GifCreator
         {
 
         }
-        #region Start page events
+        #region Capture settings page events
 
         /// <summary>
         /// The handler detaches itself so that reverting the text does not re-enter it. Unparsable
@@ -458,15 +458,13 @@ namespace GifCreator
         }
         #endregion
 
-        #region Capture Screen events
+        #region Create Gif events
 
         private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             m_progressWindow.UpdateProgress(e.ProgressPercentage);
         }
-        #endregion
 
-        #region Create Gif events
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             m_progressWindow.Dispose();
@@ -476,7 +474,7 @@ namespace GifCreator
         }
         #endregion
 
-        #region New UI related events
+        #region Welcome page events
         enum AppMode
         {
             None,
