@@ -253,7 +253,7 @@ namespace GifCreator
             // m_ScreenBounds.
             if (string.IsNullOrEmpty(screenName))
             {
-                // No screen intersects this recangle with the rectangle,
+                // No screen intersects this rectangle,
                 // so this rectangle is invalid
                 // Place the rectangle in the first screen
                 rectDetails1.Rectangle = new Rectangle(new Point(m_ScreenBounds.Values.First().X, m_ScreenBounds.Values.First().Y + m_MoveWindow.Height + 10), rectDetails1.Rectangle.Size);
@@ -268,8 +268,7 @@ namespace GifCreator
             if (panel2.Width >= m_MoveWindow.Width * 2 && panel2.Height >= m_MoveWindow.Height * 2)
             {
                 // This rectangle is large enough to fit the window inside
-                var newMoveWindoLocation = new Point(rectScreenLocation.X + 10, rectScreenLocation.Y + 10);
-                m_MoveWindow.Location = newMoveWindoLocation;
+                m_MoveWindow.Location = new Point(rectScreenLocation.X + 10, rectScreenLocation.Y + 10);
                 if (m_ScreenBounds[screenName].Contains(new Rectangle(m_MoveWindow.Location, m_MoveWindow.Size)))
                 {
                     // Fits inside the rectangle in current screen
@@ -278,7 +277,7 @@ namespace GifCreator
 
                 // This rectangle is larger than a single monitor
                 // Make the rectangle fit the current screen,
-                // and place the moveWIndow 10 pixels inside the current screen
+                // and place the move window 10 pixels inside the current screen
                 rectDetails1.Rectangle = new Rectangle(m_ScreenBounds[screenName].Location, rectDetails1.Rectangle.Size);
                 panel2.Location = m_anchor = this.PointToClient(rectDetails1.Rectangle.Location);
                 panel2.Size = rectDetails1.Rectangle.Size;
@@ -695,7 +694,7 @@ namespace GifCreator
         void tabPage_Enter(object sender, EventArgs e)
         {
             PopulateFrameDataFromImages();
-            ResetPanelAndTrakbar();
+            ResetPanelAndTrackbar();
             UpdateFormWithCurrentFrameData();
             CenterPanels();
             if (panel_image.Width > panel_Preview.Width || panel_image.Height > panel_Preview.Height)

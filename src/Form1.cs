@@ -200,7 +200,7 @@ namespace GifCreator
             // Runs even if the dialog was cancelled, so the frame list is rebuilt from the panel
             // either way.
             PopulateFrameDataFromImages();
-            ResetPanelAndTrakbar();
+            ResetPanelAndTrackbar();
             UpdateFormWithCurrentFrameData();
 
         }
@@ -244,7 +244,7 @@ namespace GifCreator
 
         }
 
-        private void ResetPanelAndTrakbar()
+        private void ResetPanelAndTrackbar()
         {
             FlowLayoutPanel fp;
             if (m_appMode == AppMode.FromImages)
