@@ -713,12 +713,12 @@ namespace GifCreator
         {
             // Unparsable or non-positive text is ignored. While playing, playback is paused and
             // restarted.
-            float.TryParse(textBox_FrameDelay.Text, out float x);
-            if (x <= 0f)
+            float.TryParse(textBox_FrameDelay.Text, out float delay);
+            if (delay <= 0f)
             {
                 return;
             }
-            m_frameDelay = x;
+            m_frameDelay = delay;
             if (timer1.Enabled)
             {
                 button_pause_Click(null, null);
@@ -844,7 +844,7 @@ namespace GifCreator
                     counter++;
                 } while (uploadFileStart.Count != 3 || uploadFileStart[0] != "OK");
 
-                var username2 = uploadFileStart[1];
+                var userId = uploadFileStart[1];
                 var filename = uploadFileStart[2];
 
                 FileInfo fi = new FileInfo(fileToBeUploaded);
@@ -904,7 +904,7 @@ namespace GifCreator
 
                         Thread.Sleep(700);
                     }
-                    uploadFileEndResult = m_webServiceClient.UploadFileEnd(username2, filename, tags, share);
+                    uploadFileEndResult = m_webServiceClient.UploadFileEnd(userId, filename, tags, share);
                     counter++;
                 } while (!uploadFileEndResult.StartsWith("http:"));
 

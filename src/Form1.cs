@@ -629,17 +629,17 @@ namespace GifCreator
 
             //save as png so when we load into gif we do not lose quality
 
-            List<string> l = new List<string>();
+            List<string> pngFiles = new List<string>();
             for (int i = 0; i < m_frameData.Count; i++)
             {
-                l.Add(CreatePngFromFrameData(m_frameData[i], i));
+                pngFiles.Add(CreatePngFromFrameData(m_frameData[i], i));
             }
 
             m_progressWindow = new ProgressWindow("GIF Creation In Progress");
             m_isPingPong = checkBox_Reverse.Checked;
             // Encoding runs on the worker thread while the modal progress window keeps the UI
             // responsive. ShowDialog blocks until that window is closed.
-            backgroundWorker1.RunWorkerAsync(l.ToArray());
+            backgroundWorker1.RunWorkerAsync(pngFiles.ToArray());
             m_progressWindow.ShowDialog(this);
 
             // Success is judged only by whether the output file now exists.
@@ -668,50 +668,50 @@ namespace GifCreator
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            string[] s = e.Argument as string[];
+            string[] pngFiles = e.Argument as string[];
             // Ping-pong adds the frames from second-last back to second, without the two ends, so
             // 5 frames give 5 + 3 = 8 steps. With 2 or fewer frames there are no middle frames, so
             // nothing is added.
-            int total = s.Length + (m_isPingPong && s.Length > 2 ? s.Length - 2 : 0);
+            int total = pngFiles.Length + (m_isPingPong && pngFiles.Length > 2 ? pngFiles.Length - 2 : 0);
             int current = 0;
 
-            AnimatedGifEncoder age = new AnimatedGifEncoder();
-            age.SetQuality(7);
-            age.Start();
+            AnimatedGifEncoder encoder = new AnimatedGifEncoder();
+            encoder.SetQuality(7);
+            encoder.Start();
             // The seconds value is turned into milliseconds, so 0.3 s gives 300 ms per frame.
-            age.SetDelay((int)(m_frameDelay * 1000));
+            encoder.SetDelay((int)(m_frameDelay * 1000));
             // A repeat count of 0 makes the GIF loop forever.
-            age.SetRepeat(0);
+            encoder.SetRepeat(0);
 
-            for (int i = 0, j = s.Length; i < j; i++)
+            for (int i = 0, j = pngFiles.Length; i < j; i++)
             {
-                using (Bitmap bmp = new Bitmap(s[i]))
+                using (Bitmap bmp = new Bitmap(pngFiles[i]))
                 {
-                    age.AddFrame(bmp);
+                    encoder.AddFrame(bmp);
                     // ++current runs before the division, so progress goes from 100/total up to
-                    // exactly 100. total is never zero here unless s is empty, and then this loop
-                    // does not run.
+                    // exactly 100. total is never zero here unless pngFiles is empty, and then this
+                    // loop does not run.
                     backgroundWorker1.ReportProgress(100 * ++current / total);
                 }
             }
 
 
-            if (m_isPingPong && s.Length > 2)
+            if (m_isPingPong && pngFiles.Length > 2)
             {
                 // Goes backwards from index Length-2 down to 1 so the first and last frames are
                 // not repeated where the sequence turns around.
-                for (int i = s.Length - 2; i > 0; i--)
+                for (int i = pngFiles.Length - 2; i > 0; i--)
                 {
-                    using (Bitmap bmp = new Bitmap(s[i]))
+                    using (Bitmap bmp = new Bitmap(pngFiles[i]))
                     {
-                        age.AddFrame(bmp);
+                        encoder.AddFrame(bmp);
                         backgroundWorker1.ReportProgress(100 * ++current / total);
                     }
                 }
             }
-            age.Finish();
+            encoder.Finish();
 
-            MemoryStream ms = age.Output();
+            MemoryStream ms = encoder.Output();
 
             try
             {
@@ -727,9 +727,9 @@ namespace GifCreator
                 // The message box is shown on the UI thread, which owns this form.
                 Invoke((MethodInvoker)delegate
                 {
-                    using (MyMessageBox MMB = new MyMessageBox(this, "Error", "Unable to save file. Reason:" + Environment.NewLine + ex.Message, MyMessageBox.ButtonConfiguration.Ok, null))
+                    using (MyMessageBox messageBox = new MyMessageBox(this, "Error", "Unable to save file. Reason:" + Environment.NewLine + ex.Message, MyMessageBox.ButtonConfiguration.Ok, null))
                     {
-                        MMB.ShowDialog(this);
+                        messageBox.ShowDialog(this);
                     }
                 });
             }
