@@ -234,8 +234,7 @@ namespace GifCreator
         /// </summary>
         private void SetBestLocationForMoveWindow()
         {
-            var rectLocation = panel2.Location;
-            Point rectScreenLocation = this.PointToScreen(new Point(rectLocation.X, rectLocation.Y));
+            Point rectScreenLocation = this.PointToScreen(panel2.Location);
             Rectangle rect = new Rectangle(rectScreenLocation.X, rectScreenLocation.Y, panel2.Width, panel2.Height);
             string screenName = null;
 
@@ -373,7 +372,7 @@ namespace GifCreator
             }
             catch
             {
-                textBox_MB.Text = m_MBLastValue.ToString(); ;
+                textBox_MB.Text = m_MBLastValue.ToString();
                 textBox_MB.SelectionStart = textBox_MB.Text.Length;
             }
 
@@ -388,8 +387,7 @@ namespace GifCreator
             // was removed.
             string invalidChars = new string(Path.GetInvalidPathChars());
 
-            string initialString = textBox_TargetFolder.Text;
-            string finalString = initialString;
+            string finalString = textBox_TargetFolder.Text;
             foreach (var c in invalidChars)
             {
                 finalString = finalString.Replace(c.ToString(), "");
@@ -414,7 +412,7 @@ namespace GifCreator
                 int numberOfSmallChanges = currentValue / smallChange;
                 currentValue = numberOfSmallChanges * smallChange;
             }
-            m_frameDelay = (float)(currentValue) / 10f;
+            m_frameDelay = currentValue / 10f;
             textBox_Seconds.Text = m_frameDelay.ToString();
         }
 
@@ -537,7 +535,7 @@ namespace GifCreator
         private void myButton_captureRateNext_Click(object sender, EventArgs e)
         {
             // Converts the frame delay to milliseconds, e.g. 0.5 s becomes 500.
-            timer1.Interval = (int)((m_frameDelay) * 1000);
+            timer1.Interval = (int)(m_frameDelay * 1000);
             SelectTab(2);
         }
 
@@ -1001,7 +999,7 @@ namespace GifCreator
             // Size uses decimal megabytes with integer division. 50,999,999 bytes gives 50 and is
             // allowed; 51,000,000 gives 51 and is rejected.
             long fileLengthMB = fileLength / 1000000;
-            if (System.Convert.ToDouble(fileLengthMB) > 50.0)
+            if (fileLengthMB > 50)
             {
                 using (MyMessageBox messageBox = new MyMessageBox(this, "Upload Error",
                     "Cannot upload. The file is way too big.", MyMessageBox.ButtonConfiguration.Ok))

@@ -262,7 +262,7 @@ namespace GifCreator
 
             try
             {
-                ImageData id = ((fp.Controls[0] as ImageData));
+                ImageData id = fp.Controls[0] as ImageData;
                 string s = id.FilePath;
 
                 ImageData id2 = new ImageData(s);
@@ -488,8 +488,7 @@ namespace GifCreator
         {
             // Partial input such as an empty box or a lone minus sign is ignored until it parses
             // as a number.
-            int I = 0;
-            if (!Int32.TryParse(textBox_X.Text, out I))
+            if (!Int32.TryParse(textBox_X.Text, out _))
             {
                 return;
             }
@@ -498,8 +497,7 @@ namespace GifCreator
 
         private void textBox_Y_TextChanged(object sender, EventArgs e)
         {
-            int I = 0;
-            if (!Int32.TryParse(textBox_Y.Text, out I))
+            if (!Int32.TryParse(textBox_Y.Text, out _))
             {
                 return;
             }
