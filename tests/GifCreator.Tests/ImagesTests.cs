@@ -123,15 +123,15 @@ namespace GifCreator.Tests
                 }
                 Ui.Click(form, "myButton_AddTextNext");
 
-                var test = Ui.Get<PanelImageAndText>(form, "panel_Test");
+                var preview = Ui.Get<PanelImageAndText>(form, "panel_Test");
                 var seen = new List<string>();
                 Ui.Click(form, "myButton_Play");
                 Assert.Equal(300, Ui.Get<Timer>(form, "timer1").Interval);
                 Ui.PumpUntil(() =>
                 {
-                    if (test.Text != "" && (seen.Count == 0 || seen.Last() != test.Text))
+                    if (preview.Text != "" && (seen.Count == 0 || seen.Last() != preview.Text))
                     {
-                        seen.Add(test.Text);
+                        seen.Add(preview.Text);
                     }
                     return seen.Count >= 4;
                 });
@@ -146,7 +146,7 @@ namespace GifCreator.Tests
                 for (int i = 0; i < 7; i++)
                 {
                     Ui.Raise(timer, "OnTick", EventArgs.Empty);
-                    seen.Add(test.Text);
+                    seen.Add(preview.Text);
                 }
                 Assert.Equal(new[] { "a", "b", "c", "b", "a", "b", "c" }, seen);
 

@@ -71,12 +71,12 @@ namespace GifCreator.Tests
             return done();
         }
 
+        private static Timer s_watcher;
+
         /// <summary>
         /// Runs act on the next window of type T that opens (a modal dialog), from inside its
         /// own message loop.
         /// </summary>
-        private static Timer s_watcher;
-
         public static void OnDialog<T>(Action<T> act, Func<T, bool> match = null) where T : Form
         {
             // A dialog that never came does not leave its watcher to a later test.

@@ -10,10 +10,7 @@ namespace GifCreator.Tests
     {
         private static string CreateGif(Form1 form)
         {
-            Flow.ToAddText(form);
-            Ui.Click(form, "myButton_AddTextSkip");
-            Ui.Click(form, "myButton_Play");
-            Ui.Click(form, "myButton_previewNext");
+            Flow.ToCreate(form);
             Assert.Equal(11, Flow.Generate(form, Flow.NewFolder(), "up"));
             return Ui.Get<string>(form, "m_outputFileName");
         }
